@@ -9,7 +9,7 @@ namespace WindowsFormsApplication1
     /// Process-wide settings shared by all forms. Fields start with the defaults below; load_data
     /// and load_data_settings overwrite them from XML.
     /// </summary>
-    class Globals
+    partial class Globals
     {
     // Configure to use COM1 at 1200,o, 8, 1
         public static System.IO.Ports.SerialPort comPort = new System.IO.Ports.SerialPort("Com1", 1200, System.IO.Ports.Parity.Odd, 8, System.IO.Ports.StopBits.One);

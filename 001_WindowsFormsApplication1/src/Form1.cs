@@ -759,8 +759,8 @@ namespace WindowsFormsApplication1
                 case 0:
                     if (hart_byte_count > 2)
                     {
-                        Device_type[0] = (byte)hart_data[3];
-                        Device_type[1] = (byte)hart_data[4];
+                        Globals.Device_type[0] = (byte)hart_data[3];
+                        Globals.Device_type[1] = (byte)hart_data[4];
                         Globals.Device_id[0] = (byte)hart_data[11];
                         Globals.Device_id[1] = (byte)hart_data[12];
                         Globals.Device_id[2] = (byte)hart_data[13];

@@ -19,6 +19,11 @@ namespace WindowsFormsApplication1
             InitializeComponent();
         }
 
+        public Form_Comport(SerialPort comport, System.Drawing.Icon icon) : this(comport)
+        {
+            Icon = icon;
+        }
+
         private void Comport_Load(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = local_port.PortName + " 1200 " + local_port.DataBits.ToString() + " " + local_port.Parity.ToString();

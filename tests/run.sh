@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Builds both programs and the tests, then runs every test project with xunit's console
+# runner under mono, in a virtual display (the tests make forms).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+export XDG_CONFIG_HOME="$(mktemp -d)"   # the programs' saved settings go here, not to the user's
+runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+passed=0; failed=0; status=0
+for proj in tests/*/*.Tests.csproj; do
+  dotnet build "$proj" -nologo -v:q
+  dir="$(dirname "$proj")"; name="$(basename "$proj" .csproj)"
+  out="$(mktemp)"
+  xvfb-run -a mono "$runner" "$dir/bin/Debug/net48/$name.dll" -noshadow 2>&1 | tee "$out" || status=1
+  read -r t f e < <(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \3 \2/p' "$out" | tail -1)
+  passed=$((passed + ${t:-0} - ${f:-0} - ${e:-0})); failed=$((failed + ${f:-0} + ${e:-0}))
+done
+echo "tests: $passed passed, $failed failed"
+exit $status
