@@ -5,13 +5,19 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 export XDG_CONFIG_HOME="$(mktemp -d)"   # the programs' saved settings go here, not to the user's
-runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48"
 passed=0; failed=0; status=0
+for proj in 001_WindowsFormsApplication1/Reprogrammer.csproj 002_WindowsFormsApplication1/PC_hart.csproj; do
+  dotnet build "$proj" -nologo -v:q
+done
 for proj in tests/*/*.Tests.csproj; do
   dotnet build "$proj" -nologo -v:q
   dir="$(dirname "$proj")"; name="$(basename "$proj" .csproj)"
-  out="$(mktemp)"
-  xvfb-run -a mono "$runner" "$dir/bin/Debug/net48/$name.dll" -noshadow 2>&1 | tee "$out" || status=1
+  out="$(mktemp)"; bin="$dir/bin/Debug/net48"
+  # The runner is run from the test folder: the programs find their data files beside
+  # Application.ExecutablePath, as they do beside their own exe.
+  cp -u "$runner"/* "$bin/"
+  (cd "$bin" && xvfb-run -a mono xunit.console.exe "$name.dll" -noshadow) 2>&1 | tee "$out" || status=1
   read -r t f e < <(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \3 \2/p' "$out" | tail -1)
   passed=$((passed + ${t:-0} - ${f:-0} - ${e:-0})); failed=$((failed + ${f:-0} + ${e:-0}))
 done

@@ -264,7 +264,7 @@ namespace WindowsFormsApplication1
 
             // if no file name given load the default parameter file
             string exe_dir = Application.ExecutablePath;
-            int last_slash = Application.ExecutablePath.LastIndexOf('\\');
+            int last_slash = Application.ExecutablePath.LastIndexOf(Path.DirectorySeparatorChar);
             exe_dir = exe_dir.Substring(0, last_slash);
             string select_string = "";
             string file_string = "dBi6 Parameters.xml";

@@ -107,10 +107,10 @@ namespace WindowsFormsApplication1
 
                 decode_hart_commnds.GetAllControls(this);
 
-                button_record.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pellefen_Record_Icon, 35, 35);
-                button_play.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pellefen_Play_Icon, 35, 35);
-                button_pause.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pellefen_Pause_Icon, 35, 35);
-                button_stop.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pellefen_Stop_Icon, 35, 35);
+                button_record.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pulsar_Record_Icon, 35, 35);
+                button_play.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pulsar_Play_Icon, 35, 35);
+                button_pause.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pulsar_Pause_Icon, 35, 35);
+                button_stop.Image = ResizeImage(WindowsFormsApplication1.Properties.Resources.Pulsar_Stop_Icon, 35, 35);
                 textBox_info.Visible = false;
 
                 update_text_boxes utb = new update_text_boxes();

@@ -15,7 +15,17 @@ namespace WindowsFormsApplication1
 
         enum timer4_modes {timer4_null,timer4_poll_address, timer4_send_command ,
             timer4_get_single_parameter_start,timer4_get_single_parameter, timer4_send_single_parameter_start,timer4_send_single_parameter,
-            timer4_read_point_table_by_id,timer4_end,timer4_test,timer4_finished }
+            timer4_read_point_table_by_id,timer4_end,timer4_test,timer4_finished,
+            timer4_idle, timer4_get_regular_echo_start, timer4_get_software_version, timer4_get_software_version_ok,
+            timer4_get_transducer_type, timer4_get_transducer_type_ok, timer4_get_last_sixty_parameters, timer4_get_last_sixty_parameters_ok,
+            timer4_set_12_ma, timer4_set_12_ma_ok, timer4_get_runtime_ints, timer4_get_runtime_ints_ok, timer4_get_runtime_floats, timer4_get_runtime_floats_ok,
+            timer4_get_normal_trace, timer4_get_normal_trace_busy, timer4_get_normal_trace_wait, timer4_check_record_timer,
+            timer4_write_block_data_init, timer4_write_block_data, timer4_write_block_data_wait, timer4_default_datem, timer4_default_datem_wait,
+            timer4_default_getdatem_params, timer4_default_getdatem_params_wait, timer4_get_datem_trace, timer4_get_trace_in_flash, timer4_get_trace_in_flash_wait,
+            timer4_get_datem_in_flash, timer4_get_datem_in_flash_wait, timer4_get_single_parameter_wait, timer4_bt_delay, timer4_accel_delay }
+
+        enum play_modes { stop, play, pause, record }
+        enum playback_timer_modes { idle, get_all_parameters, play_file, wait_interval, stop }
 
         /// <summary>
         /// Polling and logging state machine, one step per tick. Mode 0 creates the log and mode 1

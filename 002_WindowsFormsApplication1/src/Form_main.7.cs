@@ -652,7 +652,7 @@ namespace WindowsFormsApplication1
                 else
                     decode_hart_commnds.set_distance(chart1, ss, true);
 
-                update_richtextbox2();
+                update_richtextbox2(1);
             }
             catch (Exception excep)
             {

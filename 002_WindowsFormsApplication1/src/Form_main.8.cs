@@ -11,7 +11,7 @@ using System.Runtime.Remoting;
 using System.Drawing;
 
 using System.Windows.Forms.DataVisualization.Charting;
-using PC_hart.Properties;
+using WindowsFormsApplication1.Properties;
 using System.Drawing.Printing;
 
 
@@ -616,7 +616,7 @@ namespace WindowsFormsApplication1
                 MessageBox.Show("display_changed_parameters Error: " + ex.Message);
             }
         }
-        private bool show_difference(string s_pnum,ref string s_default_val)
+        internal bool show_difference(string s_pnum,ref string s_default_val)
         {
             bool show = false;
             try

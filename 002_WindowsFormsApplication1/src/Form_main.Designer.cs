@@ -418,7 +418,7 @@ namespace WindowsFormsApplication1
 
         private void versionToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.MessageBox.Show(string.Format(Globals.g_culture, "Version {0}", Globals.pc_version));
+            System.Windows.Forms.MessageBox.Show(string.Format(Globals.g_culture, "Version {0}", Globals.file_version));
         }
 
         public static string get_date_code(byte[] data, int start)

@@ -25,17 +25,12 @@ namespace WindowsFormsApplication1
         /// assigned.
         /// </summary>
         private DataPoint selected_point;
+        private int timer4_retry = 0;
         /// <summary>
-        /// Static, so there is one count for the whole program. Closing and re-creating Form_main,
-        /// or opening a second one, does not reset it. The "= 0" only restates the default for a
-        /// static int.
+        /// It starts at 0, and as a byte it wraps from 255 to 0 when incremented in C#'s default
+        /// unchecked context.
         /// </summary>
-        private static int timer4_retry = 0;
-        /// <summary>
-        /// Also static and shared by every instance like timer4_retry. It starts at 0, and as a
-        /// byte it wraps from 255 to 0 when incremented in C#'s default unchecked context.
-        /// </summary>
-        private static byte last_trace;
+        private byte last_trace;
         private float f_temp;
         /// <summary>
         /// The initializer runs when the form object is constructed, before the constructor body.

@@ -28,7 +28,7 @@ namespace WindowsFormsApplication1
         {
             InitializeComponent();
 
-            Icon = Form.ActiveForm.Icon;
+            Icon = myicon;
 
 
             load_language_descriptions();

@@ -333,4 +333,20 @@ namespace WindowsFormsApplication1
         i_last_variable
     };
 
+    /// <summary>
+    /// Entries of the runtime float array that a trace record keeps (f_runtime_variables_array
+    /// positions; the level is signed_raw_mm_inds + 1).
+    /// </summary>
+    public enum rf_offset { signed_raw_mm_inds = 0, volume = 3, compensated_range = 7, filtered_100_mA = 10 };
+
+    /// <summary>
+    /// Entries of the runtime int array that a trace record keeps (i_offset positions).
+    /// </summary>
+    public enum ri_offset { Front_gate = 9, Back_gate = 10, trace_Strength = 16, Status_Flags_1 = 22, trace_Noise_floor = 25 };
+
+    /// <summary>
+    /// Parameter table rows that a trace record keeps (f_offset positions).
+    /// </summary>
+    public enum Param_set { Sensor_temperature = 74, Real_time_clock_DATE = 134, Real_time_clock_TIME = 135 };
+
 }

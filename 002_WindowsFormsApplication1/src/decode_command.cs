@@ -904,6 +904,7 @@ namespace WindowsFormsApplication1
                         break;
                     case 19:
                         temp1 = (hart_data[2] * 0x10000 + hart_data[3] * 0x100 + hart_data[4]);
+                        Globals.s_cmd_19_final_ass_number = temp1.ToString();
                         break;
 
                     //read long tag
