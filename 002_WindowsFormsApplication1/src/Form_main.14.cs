@@ -272,7 +272,6 @@ namespace WindowsFormsApplication1
             // 
             // dataGridView2
             // 
-            this.dataGridView2.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridView2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView2.Location = new System.Drawing.Point(0, 64);
             this.dataGridView2.Name = "dataGridView2";
@@ -312,10 +311,6 @@ namespace WindowsFormsApplication1
             // 
             // tabEcho
             // 
-            this.tabEcho.Controls.Add(this.textBox_info);
-            this.tabEcho.Controls.Add(this.panel_record_play);
-            this.tabEcho.Controls.Add(this.richTextBox2);
-            this.tabEcho.Controls.Add(this.chart1);
             this.tabEcho.Location = new System.Drawing.Point(4, 25);
             this.tabEcho.Name = "tabEcho";
             this.tabEcho.Size = new System.Drawing.Size(877, 299);
@@ -323,6 +318,11 @@ namespace WindowsFormsApplication1
             this.tabEcho.Tag = "L.Parameters.Echo.tab";
             this.tabEcho.Text = "Echo";
             this.tabEcho.UseVisualStyleBackColor = true;
+            // added once the page has its size, so that richTextBox2 (anchored right, placed in Part3) keeps its place
+            this.tabEcho.Controls.Add(this.textBox_info);
+            this.tabEcho.Controls.Add(this.panel_record_play);
+            this.tabEcho.Controls.Add(this.richTextBox2);
+            this.tabEcho.Controls.Add(this.chart1);
             // 
             // textBox_info
             // 
@@ -446,7 +446,6 @@ namespace WindowsFormsApplication1
             this.chart1.Series.Add(series2);
             series3.ChartArea = "ChartArea1";
             series3.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            series3.Color = System.Drawing.Color.Black;
             series3.Name = "Series2";
             this.chart1.Series.Add(series3);
             series4.ChartArea = "ChartArea1";
@@ -483,17 +482,14 @@ namespace WindowsFormsApplication1
             this.chart1.Series.Add(series9);
             series10.ChartArea = "ChartArea1";
             series10.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            series10.Color = System.Drawing.Color.Black;
             series10.Name = "Series9";
             this.chart1.Series.Add(series10);
             series11.ChartArea = "ChartArea1";
             series11.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            series11.Color = System.Drawing.Color.Black;
             series11.Name = "Series10";
             this.chart1.Series.Add(series11);
             series12.ChartArea = "ChartArea1";
             series12.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            series12.Color = System.Drawing.Color.Black;
             series12.Name = "Series11";
             this.chart1.Series.Add(series12);
             series13.ChartArea = "ChartArea1";
@@ -532,6 +528,13 @@ namespace WindowsFormsApplication1
             // 
             // Main_tab_control
             // 
+            this.Main_tab_control.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Main_tab_control.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+            this.Main_tab_control.Location = new System.Drawing.Point(3, 3);
+            this.Main_tab_control.Name = "Main_tab_control";
+            this.Main_tab_control.SelectedIndex = 0;
+            this.Main_tab_control.Size = new System.Drawing.Size(885, 328);
+            this.Main_tab_control.TabIndex = 0;
             this.Main_tab_control.Controls.Add(this.tabEcho);
             this.Main_tab_control.Controls.Add(this.tabhartcommands);
             this.Main_tab_control.Controls.Add(this.tabParameters);
@@ -546,13 +549,6 @@ namespace WindowsFormsApplication1
             this.Main_tab_control.Controls.Add(this.tabLogging);
             this.Main_tab_control.Controls.Add(this.tabUltra4);
             this.Main_tab_control.Controls.Add(this.tabBT);
-            this.Main_tab_control.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Main_tab_control.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.Main_tab_control.Location = new System.Drawing.Point(3, 3);
-            this.Main_tab_control.Name = "Main_tab_control";
-            this.Main_tab_control.SelectedIndex = 0;
-            this.Main_tab_control.Size = new System.Drawing.Size(885, 328);
-            this.Main_tab_control.TabIndex = 0;
             this.Main_tab_control.SelectedIndexChanged += new System.EventHandler(this.Main_tab_control_SelectedIndexChanged);
             // 
             // tabVolume
