@@ -4,12 +4,17 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-export XDG_CONFIG_HOME="$(mktemp -d)"   # the programs' saved settings go here, not to the user's
+# The programs' saved settings go here, not to the user's. All lower case: under MONO_IOMAP=all,
+# the XML readers miss files below a folder whose name has capitals.
+export XDG_CONFIG_HOME="/tmp/hart-tests-config-$$"
+rm -rf "$XDG_CONFIG_HOME"; mkdir -p "$XDG_CONFIG_HOME"
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48"
 passed=0; failed=0; status=0
 for proj in 001_WindowsFormsApplication1/Reprogrammer.csproj 002_WindowsFormsApplication1/PC_hart.csproj; do
   dotnet build "$proj" -nologo -v:q
 done
+bash stubs/run.sh build   # the device stand-in, the launcher and the pty library that the device tests use
+export LD_PRELOAD="$PWD/stubs/build/ptyioctl.so"
 for proj in tests/*/*.Tests.csproj; do
   dotnet build "$proj" -nologo -v:q
   dir="$(dirname "$proj")"; name="$(basename "$proj" .csproj)"
