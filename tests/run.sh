@@ -4,10 +4,6 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-# The programs' saved settings go here, not to the user's. All lower case: under MONO_IOMAP=all,
-# the XML readers miss files below a folder whose name has capitals.
-export XDG_CONFIG_HOME="/tmp/hart-tests-config-$$"
-rm -rf "$XDG_CONFIG_HOME"; mkdir -p "$XDG_CONFIG_HOME"
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48"
 passed=0; failed=0; status=0
 for proj in 001_WindowsFormsApplication1/Reprogrammer.csproj 002_WindowsFormsApplication1/PC_hart.csproj; do
@@ -19,6 +15,10 @@ for proj in tests/*/*.Tests.csproj; do
   dotnet build "$proj" -nologo -v:q
   dir="$(dirname "$proj")"; name="$(basename "$proj" .csproj)"
   out="$(mktemp)"; bin="$dir/bin/Debug/net48"
+  # Each program's saved settings go to a folder of its own, not to the user's. All lower case:
+  # under MONO_IOMAP=all, the XML readers miss a file whose folder differs in case.
+  export XDG_CONFIG_HOME="/tmp/hart-tests-config-$$-${name,,}"
+  rm -rf "$XDG_CONFIG_HOME"; mkdir -p "$XDG_CONFIG_HOME"
   # The runner is run from the test folder: the programs find their data files beside
   # Application.ExecutablePath, as they do beside their own exe.
   cp -u "$runner"/* "$bin/"
