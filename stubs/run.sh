@@ -1,12 +1,12 @@
 #!/bin/bash
 # Runs one of the programs against the device stand-in, on a pair of pseudo-terminals:
 #   stubs/run.sh main [args]           the PC tool (bin/PC_hart.exe)
-#   stubs/run.sh reprogrammer [args]   the re-programmer (bin/Hart X Reprogrammer.exe); the port
-#                                      is passed to it unless an argument names one already
+#   stubs/run.sh reprogrammer [args]   the re-programmer (bin/Hart X Reprogrammer.exe)
+#                                      (both are given the port unless an argument names one)
 #   stubs/run.sh device                only socat and the device stand-in, until ended (SIGTERM)
 #   stubs/run.sh build                 only builds what is missing
 # socat links the program's end to $PORT (default /dev/ttyUSB_COM9: a name SerialPort.GetPortNames
-# lists under Mono, holding "COM" as the re-programmer wants) and the device's end to a
+# lists under Mono, holding "COM" as both programs' argument parsing wants) and the device's end to a
 # temporary file. The device stand-in (bin/Device.exe, options in $DEVICE_ARGS) logs to
 # $DEVICE_LOG (default bin/device.log); `kill -USR1 <device pid>` switches it off and on,
 # `kill -USR2` logs its flash checksum. The program runs from bin/ through bin/Launcher.exe, with
@@ -54,7 +54,7 @@ echo "device stand-in: pid ${pids[0]}, port $PORT, log $DEVICE_LOG"
 if [ "$mode" = device ]; then wait "${pids[0]}"; exit; fi
 
 args=("$@")
-if [ "$program" != PC_hart.exe ] && ! printf '%s\n' "$@" | grep -q 'COM\|com'; then args=("$PORT" "$@"); fi
+if ! printf '%s\n' "$@" | grep -q 'COM\|com'; then args=("$PORT" "$@"); fi
 cd "$bin"
 run=()
 [ -n "$DISPLAY" ] || run=(xvfb-run -a)
