@@ -104,5 +104,44 @@ namespace PC_hart.Tests
                 kill.WaitForExit();
             device.WaitForExit();
         }
+
+        /// <summary>
+        /// Runs open, which shows modal dialogs, while a timer raises DataReceived as Until does
+        /// and hands each other shown form to step, from the message loop (so a step may open a
+        /// dialog too). When the time is up the forms are closed instead, so that open returns.
+        /// </summary>
+        public void Modal(Action open, Action<Form> step, double seconds = 60)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            bool stepping = false, done = false;
+            Func<Form[]> dialogs = () => Application.OpenForms.Cast<Form>().Where(x => !done && x != Main && x.Visible).ToArray();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 10 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    SerialPort port = Main.decode_hart_commnds.port_instance;
+                    if (port.IsOpen && port.BytesToRead > 0)
+                        OnDataReceived.Invoke(port, new[] { CharsArgs });
+                    if (DateTime.Now > end)
+                        foreach (Form form in dialogs())
+                            form.Close();
+                    if (stepping)
+                        return;
+                    stepping = true;
+                    Main.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            foreach (Form form in dialogs())
+                                step(form);
+                        }
+                        finally { stepping = false; }
+                    }));
+                };
+                timer.Start();
+                open();
+                done = true;
+            }
+        }
     }
 }

@@ -21,6 +21,7 @@ namespace PC_hart.Tests
                 devices.SelectedIndex = 0;
                 Assert.True(f.Until(() => Globals.Device_connected, 30), "not connected");
                 Assert.NotEqual(0, Globals.Device_id_lng);
+                Assert.Equal("0  :" + Globals.Device_id_lng, f.Find<TextBox>("textBox37").Text);
             }
         }
     }
