@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48"
 passed=0; failed=0; status=0
-for proj in 001_WindowsFormsApplication1/Reprogrammer.csproj 002_WindowsFormsApplication1/PC_hart.csproj; do
+for proj in 001_WindowsFormsApplication1/Reprogrammer.csproj 002_WindowsFormsApplication1/PC_hart.csproj stubs/Device/Device.csproj stubs/Launcher/Launcher.csproj; do
   dotnet build "$proj" -nologo -v:q
 done
 bash stubs/run.sh build   # the device stand-in, the launcher and the pty library that the device tests use
