@@ -714,7 +714,7 @@ namespace WindowsFormsApplication1
             textBox106.Name = "textBox106";
             textBox106.Size = new System.Drawing.Size(71, 21);
             textBox106.TabIndex = 31;
-            textBox106.Tag = "P92";
+            textBox106.Tag = "P092";
             textBox106.Text = "0";
             // 
             // label_PRODUCTION_set_measurement_units

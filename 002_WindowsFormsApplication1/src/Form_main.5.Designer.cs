@@ -73,7 +73,7 @@ private void InitializeComponentPart6()
 			textBox228.Name = "textBox228";
 			textBox228.Size = new Size(69, 24);
 			textBox228.TabIndex = 96;
-			textBox228.Tag = "P92";
+			textBox228.Tag = "P092";
 			//
 			// groupBox_Echo_processing
 			//

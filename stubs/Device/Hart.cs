@@ -100,6 +100,13 @@ partial class Device
             .Put(deviceId).Put(5, 4).Int(configurationChanges, 2).Put(0).Put(ManufacturerId).Put(ManufacturerId).Put(1);
     }
 
+    // A long tag as text, less the padding after it: NUL, as command 22 writes it, or space or
+    // no-break space (0xA0), as the PC tool pads it for command 21.
+    static string LongTagText(byte[] data)
+    {
+        return Encoding.GetEncoding("iso-8859-1").GetString(data, 0, 32).TrimEnd('\0', ' ', '\u00A0');
+    }
+
     DateTime Clock { get { return DateTime.Now + clockOffset; } }
 
     static Bytes DateAndTime(DateTime t)
@@ -136,7 +143,7 @@ partial class Device
                          return commands[13](d); } },
             { 19, d => new Bytes().Put(finalAssembly = Need(d, 3).Take(3).ToArray()) },
             { 20, d => new Bytes().Put(longTag) },
-            { 21, d => Need(d, 32).Take(32).SequenceEqual(longTag) ? Identity() : null },
+            { 21, d => LongTagText(Need(d, 32)) == LongTagText(longTag) ? Identity() : null },
             { 22, d => new Bytes().Put(longTag = Need(d, 32).Take(32).ToArray()) },
             { 33, d => new Bytes().Put(d.Take(4).SelectMany(c => new Bytes().Put(c).Put(Variable(c)))) },
             { 34, d => { this[Damping] = Bytes.ToFloat(Need(d, 4), 0); return new Bytes().Float(this[Damping]); } },

@@ -36,7 +36,7 @@ namespace PC_hart.Tests
         }
 
         /// <summary>Scans, selects the device found and waits for the logon that follows.</summary>
-        static void Connect(DeviceFixture f, bool write_protect = false)
+        internal static void Connect(DeviceFixture f, bool write_protect = false)
         {
             ComboBox devices = f.Find<ComboBox>("devices_list_comboBox");
             f.Find<RadioButton>(write_protect ? "radioButton_Write_protect_on" : "radioButton_Write_protect_off").Checked = true;
