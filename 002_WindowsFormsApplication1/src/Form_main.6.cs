@@ -438,6 +438,8 @@ namespace WindowsFormsApplication1
           else
             this.decode_hart_commnds.set_gate(this.chart1, num9, num8, true);
           float runtimeFloat = Globals.runtime_float_array[0];
+          this.timer4_retry = 0;
+          this.time4_mode = Form_main.timer4_modes.timer4_check_record_timer;
           // Limits are tested on runtime float 1, not on the distance in float 0. The max test
           // wins, so a reading registers at most one breach. max_value and min_value hold the
           // latest breaching reading, not the extreme one.
@@ -471,8 +473,6 @@ namespace WindowsFormsApplication1
             this.decode_hart_commnds.set_distance(this.chart1, runtimeFloat, false);
           else
             this.decode_hart_commnds.set_distance(this.chart1, runtimeFloat, true);
-          this.timer4_retry = 0;
-          this.time4_mode = Form_main.timer4_modes.timer4_check_record_timer;
         }
         else if (this.decode_hart_commnds.trace_busy)
         {

@@ -95,8 +95,8 @@ partial class Device
     float? fixedCurrent;
 
     // Runtime floats: 0 distance, 1 level, 2 space, 3 volume, 4 DATEM distance, 5 reading (by the
-    // mode P100: distance, level or space), 6 scaling, 7 range of the trace, 8 and 9 current
-    // demand, 10 gain, 18 and 20 board temperatures. Runtime ints: 9 and 10 gate edges in
+    // mode P100: distance, level or space), 6 scaling, 7 range of the trace, 8 to 10 the loop
+    // current in mA, 18 and 20 board temperatures. Runtime ints: 9 and 10 gate edges in
     // thousandths of the range, 22 status flags, 23 fixed current, 25 echo peak, 28 cycle time
     // in 5 ms steps.
     void Measure()
@@ -111,8 +111,7 @@ partial class Device
         f[5] = f[Math.Min(Math.Max((int)this[Mode], 1), 3) - 1];
         f[6] = 1;
         f[7] = this[EmptyDistance];
-        f[8] = f[9] = fixedCurrent ?? Math.Min(Math.Max(4 + 16 * (f[5] - this[LowRange]) / Math.Max(this[HighRange] - this[LowRange], 0.001f), 3.8f), 20.5f);
-        f[10] = 20 + 30 * distance / f[7];
+        f[8] = f[9] = f[10] = fixedCurrent ?? Math.Min(Math.Max(4 + 16 * (f[5] - this[LowRange]) / Math.Max(this[HighRange] - this[LowRange], 0.001f), 3.8f), 20.5f);
         f[18] = f[20] = this[Temperature];
         int[] n = runtimeInts;
         n[9] = (int)(1000 * distance / f[7]) - 30;
@@ -146,7 +145,7 @@ partial class Device
     }
 
     // A trace as the device sends it: trace type, number and resolution, eight floats (level,
-    // distance, volume, range, gain, temperature, date, time), five ints (gate edges, low power,
+    // distance, volume, range, current, temperature, date, time), five ints (gate edges, low power,
     // echo peak, status) and 200 points. Resolution 0 spreads the 200 points over the range;
     // resolution 1 splits 1000 points into blocks of 200, picked by the trace number. Odd types
     // are DATEM traces, even ones echo traces.

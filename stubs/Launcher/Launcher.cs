@@ -91,6 +91,9 @@ static class Launcher
         {
         }
         foreach (Form form in forms)
+            if (form.IsHandleCreated && handled.Add(form))
+                form.BeginInvoke(new Action(() => CreateHandles(form)));
+        foreach (Form form in forms)
             foreach (FieldInfo field in form.GetType().GetFields(Instance))
             {
                 object value = field.GetValue(form);
@@ -101,6 +104,20 @@ static class Launcher
                             Add(ports, inner.GetValue(value));
             }
         return ports;
+    }
+
+    // Mono runs Control.Invoke on the calling thread for a control whose handle is not made yet
+    // (one on a tab page never shown), where Windows hands it to the form's thread; so the
+    // handles of each form's controls are made on the form's thread once it shows.
+    static readonly HashSet<Form> handled = new HashSet<Form>();
+
+    static void CreateHandles(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            IntPtr handle = child.Handle;
+            CreateHandles(child);
+        }
     }
 
     static void Add(List<SerialPort> ports, object value)
