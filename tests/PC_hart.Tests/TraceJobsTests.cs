@@ -39,10 +39,7 @@ namespace PC_hart.Tests
         /// <summary>Scans, selects the device found and waits for the logon that follows.</summary>
         static void Connect(DeviceFixture f)
         {
-            ComboBox devices = f.Find<ComboBox>("devices_list_comboBox");
-            f.Find<Button>("button_Search").PerformClick();
-            Assert.True(f.Until(() => devices.Items.Count > 0, 30), "no device found");
-            devices.SelectedIndex = 0;
+            ParameterJobsTests.Connect(f);
             Idle(f);
         }
 
