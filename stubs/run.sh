@@ -7,7 +7,8 @@
 #   stubs/run.sh build                 only builds what is missing
 # socat links the program's end to $PORT (default /dev/ttyUSB_COM9: a name SerialPort.GetPortNames
 # lists under Mono, holding "COM" as both programs' argument parsing wants) and the device's end to a
-# temporary file. The device stand-in (bin/Device.exe, options in $DEVICE_ARGS) logs to
+# temporary file. The device stand-in (bin/Device.exe, options in $DEVICE_ARGS; for the
+# re-programmer --version 15 follows them, for its run-mode path) logs to
 # $DEVICE_LOG (default bin/device.log); `kill -USR1 <device pid>` switches it off and on,
 # `kill -USR2` logs its flash checksum. The program runs from bin/ through bin/Launcher.exe, with
 # stubs/build/ptyioctl.so preloaded and under xvfb-run when there is no display. What is missing
@@ -19,7 +20,8 @@ bin=$root/bin
 mode=$1
 case "$mode" in
     main) program=PC_hart.exe; project=002_WindowsFormsApplication1/PC_hart.csproj ;;
-    reprogrammer) program="Hart X Reprogrammer.exe"; project=001_WindowsFormsApplication1/Reprogrammer.csproj ;;
+    reprogrammer) program="Hart X Reprogrammer.exe"; project=001_WindowsFormsApplication1/Reprogrammer.csproj
+        DEVICE_ARGS="$DEVICE_ARGS --version 15" ;;
     device|build) program=; project= ;;
     *) echo "usage: $0 main|reprogrammer|device|build [program arguments]" >&2; exit 2 ;;
 esac

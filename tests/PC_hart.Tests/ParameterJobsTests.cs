@@ -110,6 +110,13 @@ namespace PC_hart.Tests
                 Assert.Equal("5.700", span.Text);
                 Assert.Contains("<Display_value>5.700</Display_value>", File.ReadAllText(file));
                 File.Delete(file);
+
+                // The unit's software version now names the language folder: its texts still load.
+                ToolStripMenuItem language = (ToolStripMenuItem)f.Find<MenuStrip>("menuStrip1").Items["languageToolStripMenuItem"];
+                language.DropDownItems["germanToolStripMenuItem"].PerformClick();
+                Assert.Equal("Parameter", f.Find<TabPage>("tabParameters").Text);
+                language.DropDownItems["englishToolStripMenuItem"].PerformClick();
+                Assert.Equal("Parameters", f.Find<TabPage>("tabParameters").Text);
             }
         }
 

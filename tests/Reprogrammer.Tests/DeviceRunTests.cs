@@ -89,7 +89,7 @@ namespace Reprogrammer.Tests
                 Enumerable.Range(0, 16).Select(j => (byte)(i * 31 + j * 7)).ToArray())).Concat(new[] { Record(0, 1, new byte[0]) }));
 
             var device = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "stubs", "run.sh") + "\" device")
-            { UseShellExecute = false, RedirectStandardOutput = true, EnvironmentVariables = { { "PORT", port }, { "DEVICE_LOG", log } } });
+            { UseShellExecute = false, RedirectStandardOutput = true, EnvironmentVariables = { { "PORT", port }, { "DEVICE_LOG", log }, { "DEVICE_ARGS", "--version 15" } } });
             try
             {
                 WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("listening"), 60);
