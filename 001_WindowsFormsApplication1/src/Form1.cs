@@ -1232,7 +1232,8 @@ namespace WindowsFormsApplication1
                             add_text_tolog_text_box("open File for reading");
                             // The hex file is opened only after the loader has answered.
                             // erased_sectors is reset to all -1 so that sectors from an earlier
-                            // run are erased again.
+                            // run are erased again, and a record held back at the end of an
+                            // earlier run is dropped.
                             if (File.Exists(Globals.hex_file_name_full_path))
                             {
                                 myStream = new StreamReader(Globals.hex_file_name_full_path);
@@ -1244,6 +1245,7 @@ namespace WindowsFormsApplication1
                                 try_again = 0;
                                 next_sector = -1;
                                 current_sector = -1;
+                                use_last_line = false;
                                 // timer1 is sped up to 10 ms so that replies are picked up quickly
                                 // during the write loop.
                                 timer1.Interval = 10;

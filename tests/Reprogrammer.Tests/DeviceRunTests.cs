@@ -54,60 +54,127 @@ namespace Reprogrammer.Tests
         }
 
         /// <summary>
-        /// Starts buttonPoll's run-mode sequence on the port, raises DataReceived when bytes
-        /// wait (Mono does not) and pumps the timers until timer3 stops.
+        /// Starts buttonPoll's run-mode sequence on the port or, given power_on, button1's
+        /// power-cycle one, calling power_on once the bursts have begun; raises DataReceived when
+        /// bytes wait (Mono does not) and pumps the timers until timer3 stops. A form given is
+        /// programmed again.
         /// </summary>
-        static Form1 Program(string port, string hex)
+        static Form1 Program(string port, string hex, Form1 form = null, Action power_on = null)
         {
             Assert.True((Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Contains("ptyioctl"),
                 "run the tests with LD_PRELOAD=stubs/build/ptyioctl.so");
-            Form1 form = Form1Fixture.Create();
-            form.Show();
+            // An earlier run leaves the port open; the program's buttons close it before reopening.
+            Globals.comPort.Close();
+            if (form == null)
+            {
+                form = Form1Fixture.Create();
+                form.Show();
+                Form1Fixture.Call(form, "reprogramInRunModeToolStripMenuItem_Click", null, EventArgs.Empty);
+            }
             Globals.comPort.PortName = port;
             Globals.hex_file_name_full_path = hex;
             Form1Fixture.Set(form, "program_size", Form1Fixture.Call(form, "get_file_info", hex));
-            Form1Fixture.Call(form, "reprogramInRunModeToolStripMenuItem_Click", null, EventArgs.Empty);
-            Form1Fixture.Call(form, "buttonPoll_Click", null, EventArgs.Empty);
+            Form1Fixture.Call(form, power_on == null ? "buttonPoll_Click" : "button1_Click_1", null, EventArgs.Empty);
             DateTime end = DateTime.Now.AddSeconds(60);
+            // Past the time, a box the program shows ("Try Again?") is closed, so that it ends.
+            var closer = new System.Windows.Forms.Timer { Interval = 500, Enabled = true };
+            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != form && DateTime.Now > end).ToList().ForEach(f => f.Close());
             while (Form1Fixture.Get<System.Windows.Forms.Timer>(form, "timer3").Enabled && DateTime.Now < end)
             {
+                if (power_on != null && Form1Fixture.Get<object>(form, "program_mode").ToString() == "_detect_carrier")
+                {
+                    power_on();
+                    power_on = null;
+                }
                 if (Globals.comPort.IsOpen && Globals.comPort.BytesToRead > 0)
                     Form1Fixture.Call(form, "comPort_DataReceived", Globals.comPort, null);
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+            closer.Dispose();
             return form;
         }
 
-        [Fact]
-        public void Run_mode_programming_leaves_the_file_in_the_device_flash()
+        /// <summary>
+        /// Runs body with the port of a device stand-in (software version 15) and the stand-in's
+        /// process id, then ends the stand-in and returns the flash summary it logs last.
+        /// </summary>
+        static string AgainstDevice(string dir, Action<string, string> body)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "hart-test-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string hex = Path.Combine(dir, "firmware.hex"), port = Path.Combine(dir, "COM_A"), log = Path.Combine(dir, "device.log"), expected;
-            File.WriteAllLines(hex, Enumerable.Range(0, 24).Select(i => Record(0x3100 + 16 * i, 0,
-                Enumerable.Range(0, 16).Select(j => (byte)(i * 31 + j * 7)).ToArray())).Concat(new[] { Record(0, 1, new byte[0]) }));
-
+            string port = Path.Combine(dir, "COM_A"), log = Path.Combine(dir, "device.log"), line;
             var device = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "stubs", "run.sh") + "\" device")
             { UseShellExecute = false, RedirectStandardOutput = true, EnvironmentVariables = { { "PORT", port }, { "DEVICE_LOG", log }, { "DEVICE_ARGS", "--version 15" } } });
             try
             {
+                while (!(line = device.StandardOutput.ReadLine()).StartsWith("device stand-in: pid "))
+                    continue;
                 WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("listening"), 60);
-                expected = Run("mono", "\"" + Path.Combine(Root, "bin", "Device.exe") + "\" --sum \"" + hex + "\"").Trim();
-                Assert.StartsWith("flash: ", expected);
-                using (Form1 form = Program(port, hex))
-                {
-                    Assert.Equal("Re-Program OK", Form1Fixture.Get<Button>(form, "button1").Text);
-                    Assert.Equal(384, Form1Fixture.Get<ProgressBar>(form, "progressBar1").Value);
-                    form.Close();
-                }
+                body(port, line.Split(' ', ',')[3]);
             }
             finally
             {
                 Run("kill", "-TERM " + device.Id);
                 device.WaitForExit();
             }
-            Assert.EndsWith(expected, File.ReadAllLines(log).Last());
+            return File.ReadAllLines(log).Last();
+        }
+
+        static string HexFile(string dir, string name, int records, int seed)
+        {
+            string hex = Path.Combine(dir, name);
+            File.WriteAllLines(hex, Enumerable.Range(0, records).Select(i => Record(0x3100 + 16 * i, 0,
+                Enumerable.Range(0, 16).Select(j => (byte)(i * 31 + j * 7 + seed)).ToArray())).Concat(new[] { Record(0, 1, new byte[0]) }));
+            return hex;
+        }
+
+        static string Sum(string hex)
+        {
+            string sum = Run("mono", "\"" + Path.Combine(Root, "bin", "Device.exe") + "\" --sum \"" + hex + "\"").Trim();
+            Assert.StartsWith("flash: ", sum);
+            return sum;
+        }
+
+        static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "hart-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        [Fact]
+        public void Run_mode_programming_leaves_the_file_in_the_device_flash()
+        {
+            string dir = TempDir(), hex = HexFile(dir, "firmware.hex", 24, 0), expected = Sum(hex);
+            string flash = AgainstDevice(dir, (port, pid) =>
+            {
+                using (Form1 form = Program(port, hex))
+                {
+                    Assert.Equal("Re-Program OK", Form1Fixture.Get<Button>(form, "button1").Text);
+                    Assert.Equal(384, Form1Fixture.Get<ProgressBar>(form, "progressBar1").Value);
+                    form.Close();
+                }
+            });
+            Assert.EndsWith(expected, flash);
+        }
+
+        [Fact]
+        public void Power_cycle_programming_twice_leaves_the_second_file_in_the_device_flash()
+        {
+            // The first file's end record follows a block in the same visit, so the run ends with
+            // it held back; the second run must still start at its own file's first record.
+            string dir = TempDir(), first = HexFile(dir, "first.hex", 16, 0), second = HexFile(dir, "second.hex", 24, 5);
+            string expected = Sum(second);
+            string flash = AgainstDevice(dir, (port, pid) =>
+            {
+                using (Form1 form = Program(port, first, null, () => Run("kill", "-USR1 " + pid)))
+                {
+                    Assert.Equal("Re-Program OK", Form1Fixture.Get<Button>(form, "button1").Text);
+                    Program(port, second, form, () => Run("kill", "-USR1 " + pid));
+                    Assert.Equal(384, Form1Fixture.Get<ProgressBar>(form, "progressBar1").Value);
+                    form.Close();
+                }
+            });
+            Assert.EndsWith(expected, flash);
         }
 
         [Fact]
