@@ -418,9 +418,10 @@ namespace WindowsFormsApplication1
             if (!stop)
             {
                 got_command = false;
-                // Cleared before each send so that an erase result from an earlier frame is not
-                // taken as the answer to this one.
+                // Cleared before each send so that an erase or write result from an earlier frame
+                // is not taken as the answer to this one.
                 erase_sector_ok = false;
+                write_data_ok = false;
                 got_hart_data = false;
                 hart_decode_mode = 0;
 
@@ -723,7 +724,8 @@ namespace WindowsFormsApplication1
 
                 case 9: // Get listen reply
                     {
-                        hart_data[byte_count++] = data;
+                        if (byte_count < hart_data.Length)
+                            hart_data[byte_count++] = data;
                         if (data == (byte)'?')
                         {
                             loader_connect = true;
@@ -865,6 +867,7 @@ namespace WindowsFormsApplication1
                         richTextBox1.Text = "";
                         buttonPoll.BackColor = SystemColors.Control;
                         button4.BackColor = SystemColors.Control;
+                        poll_retry_count = 0;
                         program_mode = program_modes._Poll_dbi;
                         break;
                     }
@@ -1300,8 +1303,8 @@ namespace WindowsFormsApplication1
                             // give exactly 128.
                             while (!eof & !get_out & no_of_bytes < 128 & last_txn)
                             {
-                                // A record held back by the sector check of the previous block is
-                                // used first.
+                                // A record held back by the sector or page check of the previous
+                                // block is used first.
                                 if (use_last_line == true)
                                 {
                                     current_line = last_line;
@@ -1313,8 +1316,7 @@ namespace WindowsFormsApplication1
                                 if (current_line != null)
                                 {
                                     // A short or malformed line throws here. The catch shows a
-                                    // message and leaves the state unchanged, so the next tick
-                                    // carries on with the following line.
+                                    // message and ends the run through _close_file.
                                     chunk = current_line.Substring(1, 2);               // get hex byte count
                                     tmp = Convert.ToByte(chunk, 16);
                                     chunk = current_line.Substring(3, 4);               // get hex address
@@ -1323,6 +1325,15 @@ namespace WindowsFormsApplication1
                                     {
                                         chunk = current_line.Substring(9, 4);
                                         prepare_for_page_swap = false;
+                                        // A page record after data records is held back, so that
+                                        // this block is sent and the next one starts in its page.
+                                        if (set_start_address && (tmp == 2) && (address_val == 0) && (Convert.ToUInt16(chunk, 16) <= 1))
+                                        {
+                                            use_last_line = true;
+                                            last_line = current_line;
+                                            get_out = true;
+                                            continue;
+                                        }
                                         // A two-byte record at address 0 with data 0001 or 0000
                                         // selects the upper or lower 64 KB page.
                                         // prepare_for_page_swap then stops any erase or write on
@@ -1464,6 +1475,7 @@ namespace WindowsFormsApplication1
                         }
                         catch (Exception err)
                         {
+                            program_mode = program_modes._close_file;
                             MessageBox.Show("Error: Could not read file from disk. Original error: " + err.Message);
                         }
                         break;

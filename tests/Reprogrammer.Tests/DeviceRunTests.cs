@@ -158,6 +158,26 @@ namespace Reprogrammer.Tests
         }
 
         [Fact]
+        public void Run_mode_programming_writes_the_records_before_a_page_record()
+        {
+            // The page record comes after three data records, part way through a block.
+            string dir = TempDir(), hex = Path.Combine(dir, "paged.hex");
+            Func<int, byte[]> data = i => Enumerable.Range(0, 16).Select(j => (byte)(i * 31 + j)).ToArray();
+            File.WriteAllLines(hex, new[] { Record(0x3100, 0, data(0)), Record(0x3110, 0, data(1)), Record(0x3120, 0, data(2)),
+                Record(0, 4, new byte[] { 0, 1 }), Record(0x3100, 0, data(3)), Record(0, 1, new byte[0]) });
+            string expected = Sum(hex);
+            string flash = AgainstDevice(dir, (port, pid) =>
+            {
+                using (Form1 form = Program(port, hex))
+                {
+                    Assert.Equal("Re-Program OK", Form1Fixture.Get<Button>(form, "button1").Text);
+                    form.Close();
+                }
+            });
+            Assert.EndsWith(expected, flash);
+        }
+
+        [Fact]
         public void Power_cycle_programming_twice_leaves_the_second_file_in_the_device_flash()
         {
             // The first file's end record follows a block in the same visit, so the run ends with
