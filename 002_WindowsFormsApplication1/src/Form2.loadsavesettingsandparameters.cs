@@ -413,10 +413,10 @@ namespace WindowsFormsApplication1
 
                                             case "Value":
                                                 {
-                                                    // float.Parse uses the current culture, while the
-                                                    // same file may have been written under another
-                                                    // culture by save_data_parameters.
-                                                    if (load_values == true) Globals.runtime_float_array[index] = float.Parse(reader.Value);
+                                                    // A dot is read as the current culture's decimal
+                                                    // separator, as for Display_value above, so a file
+                                                    // written with dot decimals loads under any culture.
+                                                    if (load_values == true) Globals.runtime_float_array[index] = float.Parse(reader.Value.Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                                                     break;
                                                 }
                                         }
