@@ -489,6 +489,7 @@ namespace WindowsFormsApplication1
             else
                 return;
             // Both combo boxes need a selection; SelectedItem must parse as an integer.
+            if (comboBox5.SelectedItem == null || comboBox8.SelectedItem == null) return;
             int data_class = int.Parse(comboBox5.SelectedItem.ToString());
             int mem_action = int.Parse(comboBox8.SelectedItem.ToString());
             float float_val_transmit = 0;
