@@ -595,12 +595,16 @@ namespace WindowsFormsApplication1
                         {
                             // A timeout here returns to mode 2, which waits without sending a new
                             // request, and is not added to timer3_rxtx_error_count. With the
-                            // retries used up the machine stays in mode 5 until a reply sets the
-                            // flag.
+                            // retries used up the reading is skipped and the machine waits in
+                            // mode 6 for the next interval, starting with the first unit.
                             timer_timeout_count = 0;
                             timer3_mode = 2;
                         }
-                        else timer3_mode = 5;
+                        else
+                        {
+                            transducer_number = 0;
+                            timer3_mode = 6;
+                        }
                     }
                     break;
 

@@ -265,6 +265,28 @@ namespace PC_hart.Tests
         }
 
         [Fact]
+        public void Logging_carries_on_when_the_unit_answers_again_after_the_retries_ran_out()
+        {
+            using (DeviceFixture f = new DeviceFixture())
+            {
+                Connect(f);
+                f.Main.Main_tab_control.SelectedTab = f.Find<TabPage>("tabLogging");
+                string log = Temp(".csv");
+                Answer(f, () => f.Find<Button>("button17").PerformClick(), log);
+                // First a unit id that no unit answers to.
+                f.Find<TextBox>("textBox240").Text = (Globals.Device_id_lng + 1).ToString();
+                f.Find<TextBox>("textBox251").Text = "0";
+                f.Find<TextBox>("textBox253").Text = "1";
+                f.Find<Button>("button14").PerformClick();
+                Assert.True(f.Until(() => Field<int>(f, "timer3_retry") > 3, 40), "retries not used up");
+                typeof(Form_main).GetField("transducer_address1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f.Main, Globals.Device_id_lng.ToString());
+                Assert.True(f.Until(() => File.ReadAllLines(log).Length >= 3, 20), "no log rows");
+                f.Find<Button>("button15").PerformClick();
+                File.Delete(log);
+            }
+        }
+
+        [Fact]
         public void A_level_above_the_maximum_set_in_the_limits_dialog_is_logged_and_stops_the_echo()
         {
             using (DeviceFixture f = new DeviceFixture())
