@@ -39,6 +39,7 @@ namespace WindowsFormsApplication1
           {
             this.time4_mode = Form_main.timer4_modes.timer4_end;
             MessageBox.Show(string.Format((IFormatProvider) Globals.g_culture, "{0} {1}", (object) Globals.get_mesage_box_message(Globals.language, 0), (object) Globals.port_name));
+            break;
           }
           this.time4_mode = Form_main.timer4_modes.timer4_poll_address;
           break;
@@ -128,7 +129,8 @@ namespace WindowsFormsApplication1
                 }
                 else
                 {
-                    time4_mode = Form_main.timer4_modes.timer4_get_software_version;
+                    decode_hart_commnds.rx_timeout = false;
+                    decode_hart_commnds.create_string_from_command((byte)123, command_data, (byte)5);
                 }
             }
             break;
@@ -165,7 +167,7 @@ namespace WindowsFormsApplication1
                 if (timer4Retry > 3)
                     this.time4_mode = Form_main.timer4_modes.timer4_end;
                 else
-                    this.time4_mode = Form_main.timer4_modes.timer4_get_transducer_type;
+                    this.decode_hart_commnds.create_string_from_command((byte)123, this.command_data, (byte)5);
             }
             break;
         case Form_main.timer4_modes.timer4_get_last_sixty_parameters:
@@ -223,7 +225,10 @@ namespace WindowsFormsApplication1
             if (num6 > 3)
               this.time4_mode = Form_main.timer4_modes.timer4_end;
             else
-              this.time4_mode = Form_main.timer4_modes.timer4_get_last_sixty_parameters_ok;
+            {
+              this.decode_hart_commnds.rx_timeout = false;
+              this.decode_hart_commnds.create_string_from_command((byte) 123, this.command_data, (byte) 5);
+            }
             break;
           }
           break;
@@ -268,7 +273,7 @@ namespace WindowsFormsApplication1
             if (num6 > 3)
               this.time4_mode = Form_main.timer4_modes.timer4_end;
             else
-              this.time4_mode = Form_main.timer4_modes.timer4_get_regular_echo_start;
+              this.decode_hart_commnds.create_string_from_command((byte) 40, this.command_data, (byte) 8);
             break;
           }
           break;
@@ -310,7 +315,7 @@ namespace WindowsFormsApplication1
           {
             if (Globals.debug_mode > 0)
               Globals.debug_string("Retry Timeout get ints");
-            this.time4_mode = Form_main.timer4_modes.timer4_get_runtime_ints;
+            this.decode_hart_commnds.create_string_from_command((byte) 123, this.command_data, (byte) 5);
           }
         }
         break;
@@ -356,7 +361,7 @@ namespace WindowsFormsApplication1
               else
               {
                 this.add_text_tolog_text_box("Retry Timeout");
-                this.time4_mode = Form_main.timer4_modes.timer4_get_runtime_floats;
+                this.decode_hart_commnds.create_string_from_command((byte)123, this.command_data, (byte)5);
                 break;
               }
               break;
@@ -694,7 +699,7 @@ namespace WindowsFormsApplication1
           else
           {
             this.add_text_tolog_text_box("Retry Timeout");
-            this.time4_mode = Form_main.timer4_modes.timer4_default_datem;
+            this.decode_hart_commnds.create_string_from_command((byte) 123, this.command_data, (byte) 9);
             break;
           }
           break;
@@ -747,7 +752,7 @@ namespace WindowsFormsApplication1
           else
           {
             this.add_text_tolog_text_box("Retry Timeout");
-            this.time4_mode = Form_main.timer4_modes.timer4_default_getdatem_params;
+            this.decode_hart_commnds.create_string_from_command((byte) 123, this.command_data, (byte) 5);
             break;
           }
           break;
@@ -773,7 +778,7 @@ namespace WindowsFormsApplication1
           else
           {
             this.add_text_tolog_text_box("Retry Timeout");
-            this.time4_mode = Form_main.timer4_modes.timer4_default_getdatem_params;
+            this.decode_hart_commnds.create_string_from_command((byte) 123, this.command_data, (byte) 8);
             break;
           }
           break;
@@ -904,7 +909,10 @@ namespace WindowsFormsApplication1
         this.progressBar1.Value = 0.0f;
         this.decode_hart_commnds.rx_timeout = false;
         if (this.decode_hart_commnds.create_string_from_command(this.hart_command, this.command_data, this.no_of_variables_to_send))
+        {
           this.time4_mode = Form_main.timer4_modes.timer4_end;
+          break;
+        }
         this.decode_hart_commnds.got_hart_command_data = false;
         this.time4_mode = Form_main.timer4_modes.timer4_get_single_parameter_wait;
         break;
