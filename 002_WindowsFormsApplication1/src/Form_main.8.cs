@@ -888,6 +888,7 @@ namespace WindowsFormsApplication1
                 this.comboBox7.SelectedIndex = 0;
                 row_counter = Globals.parameter_list_logon.GetLength(0) - 1;
                 string s_value = "";
+                comboBox2.Items.Clear();
                 // Walking backwards and inserting at position 0 leaves the list in ascending
                 // order. For example, i = 5 with a stored value of 12 reads "005: P12".
                 for (int i = row_counter; i >= 0; i--)
