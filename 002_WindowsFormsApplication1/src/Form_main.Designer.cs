@@ -316,8 +316,8 @@ namespace WindowsFormsApplication1
                     graph_interval = (float)0.5;
                     break;
                 case 2:
-                    if (fr > 0) Globals.compensated_range = fr * 10;
-                    else Globals.compensated_range = (float)(9.6 * 10 * 0.75);
+                    if (fr > 0) Globals.compensated_range = fr * 100;
+                    else Globals.compensated_range = (float)(9.6 * 100 * 0.75);
                     graph_interval = 100.0f;
                     break;
                 case 3:
@@ -349,12 +349,14 @@ namespace WindowsFormsApplication1
 
         private void textBox6_TextChanged(object sender, System.EventArgs e)
         {
-            Globals.tx_no_preambles = Byte.Parse(textBox6.Text);
+            byte preambles;
+            if (Byte.TryParse(textBox6.Text, out preambles)) Globals.tx_no_preambles = preambles;
         }
 
         private void textBox5_TextChanged(object sender, System.EventArgs e)
         {
-            Globals.master = int.Parse(textBox5.Text);
+            int master_value;
+            if (int.TryParse(textBox5.Text, out master_value)) Globals.master = master_value;
         }
 
         private void loadToolStripMenuItem_Click(object sender, System.EventArgs e)
