@@ -180,9 +180,9 @@ namespace WindowsFormsApplication1
 
                         //convert polling address to long frame address
                         if (Globals.master == 1)
-                            node_address = Globals.Device_type[0] |= 0x80;
+                            node_address = Globals.Device_type[0] | 0x80;
                         else
-                            node_address = Globals.Device_polling_address & 0x3f;
+                            node_address = Globals.Device_type[0] & 0x3f;
                         tx_hart_array[tx_pointer++] = (byte)node_address;
 
                         tx_hart_array[tx_pointer++] = Globals.Device_type[1];
@@ -1703,7 +1703,8 @@ namespace WindowsFormsApplication1
 
                                 Globals.datem_rx_pointer = master_block_transfer_counter / 2;
 
-                                int pulse_ratio = int.Parse(Globals.A_parameter_info[30, 6]);
+                                int pulse_ratio;
+                                int.TryParse(Globals.A_parameter_info[30, 6], out pulse_ratio);
 
                                 switch (block_transfer_port)
                                 {
