@@ -6,7 +6,7 @@ namespace WindowsFormsApplication1
 {
     /// <summary>
     /// The members of Globals that only the PC tool uses; the shared ones are in the
-    /// re-programmer's Form1.2.cs.
+    /// re-programmer's Globals.cs.
     /// </summary>
     partial class Globals
     {
