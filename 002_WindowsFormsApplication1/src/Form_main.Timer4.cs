@@ -38,7 +38,7 @@ namespace WindowsFormsApplication1
           if (this.decode_hart_commnds.create_string_from_command(0, this.command_data, 0))
           {
             this.time4_mode = Form_main.timer4_modes.timer4_end;
-            MessageBox.Show(string.Format((IFormatProvider) Globals.g_culture, "{0} {1}", (object) Globals.get_mesage_box_message(Globals.language, 0), (object) Globals.port_name));
+            MessageBox.Show(string.Format(Globals.g_culture, "{0} {1}", Globals.get_mesage_box_message(Globals.language, 0), Globals.port_name));
             break;
           }
           this.time4_mode = Form_main.timer4_modes.timer4_poll_address;
@@ -50,10 +50,10 @@ namespace WindowsFormsApplication1
             {
               this.decode_hart_commnds.decode_hart_data(this.hart_command, this.hart_data, 0);
               this.textBox1.Text = Globals.Device_polling_address.ToString();
-              string str1 = string.Format((IFormatProvider) Globals.g_culture, "{0}  :{1}", (object) Globals.Device_polling_address, (object) Globals.Device_id_lng);
+              string str1 = string.Format(Globals.g_culture, "{0}  :{1}", Globals.Device_polling_address, Globals.Device_id_lng);
               this.textBox106.Text = Globals.Device_id_lng.ToString();
-              this.devices_list_comboBox.Items.Add((object) str1);
-              this.devices_list_comboBox.Text = string.Format((IFormatProvider) Globals.g_culture, Globals.message_box_messages[11, 1]);
+              this.devices_list_comboBox.Items.Add(str1);
+              this.devices_list_comboBox.Text = string.Format(Globals.g_culture, Globals.message_box_messages[11, 1]);
               this.devices_list_comboBox.BackColor = Color.LightGreen;
               byte result;
               if (byte.TryParse(this.textBox1.Text, out result))
@@ -64,8 +64,8 @@ namespace WindowsFormsApplication1
               }
             }
             // The address is advanced after either a reply or a timeout. Addresses 0 to 63 are
-            // polled, and reaching 64 ends the scan, so the checked byte cast cannot overflow.
-            if ((int) (Globals.Device_polling_address = checked ((byte) ((uint) Globals.Device_polling_address + 1U))) >= 64)
+            // polled, and reaching 64 ends the scan.
+            if (++Globals.Device_polling_address >= 64)
               this.time4_mode = Form_main.timer4_modes.timer4_end;
             else
               this.time4_mode = Form_main.timer4_modes.timer4_idle;
@@ -121,9 +121,7 @@ namespace WindowsFormsApplication1
             }
             else if (decode_hart_commnds.rx_timeout)
             {
-                int retry1 = timer4_retry;
-                timer4_retry = checked(retry1 + 1);
-                if (retry1 > 3)
+                if (timer4_retry++ > 3)
                 {
                     time4_mode = Form_main.timer4_modes.timer4_end;
                 }
@@ -162,9 +160,7 @@ namespace WindowsFormsApplication1
             }
             else if (this.decode_hart_commnds.rx_timeout)
             {
-                int timer4Retry = this.timer4_retry;
-                this.timer4_retry = checked(timer4Retry + 1);
-                if (timer4Retry > 3)
+                if (this.timer4_retry++ > 3)
                     this.time4_mode = Form_main.timer4_modes.timer4_end;
                 else
                     this.decode_hart_commnds.create_string_from_command((byte)123, this.command_data, (byte)5);
@@ -194,9 +190,9 @@ namespace WindowsFormsApplication1
             if (int.TryParse(Globals.A_parameter_info[132, 6], out result1))
               num6 = result1;
             if (num6 > 5)
-              this.textBox208.Tag = (object) "P070";
+              this.textBox208.Tag = "P070";
             else
-              this.textBox208.Tag = (object) "P066";
+              this.textBox208.Tag = "P066";
             this.progressBar1.Value = 80f;
             load_save_settings_and_parameters save_settingsAndParameters = new load_save_settings_and_parameters();
             // int.Parse throws if item 1 is not numeric.
@@ -220,9 +216,7 @@ namespace WindowsFormsApplication1
           }
           if (this.decode_hart_commnds.rx_timeout)
           {
-            int num6 = this.timer4_retry;
-            this.timer4_retry = checked (num6 + 1);
-            if (num6 > 3)
+            if (this.timer4_retry++ > 3)
               this.time4_mode = Form_main.timer4_modes.timer4_end;
             else
             {
@@ -268,9 +262,7 @@ namespace WindowsFormsApplication1
           }
           if (this.decode_hart_commnds.rx_timeout)
           {
-            int num6 = this.timer4_retry;
-            this.timer4_retry = checked (num6 + 1);
-            if (num6 > 3)
+            if (this.timer4_retry++ > 3)
               this.time4_mode = Form_main.timer4_modes.timer4_end;
             else
               this.decode_hart_commnds.create_string_from_command((byte) 40, this.command_data, (byte) 8);
@@ -307,9 +299,7 @@ namespace WindowsFormsApplication1
           ++this.progressBar1.Value;
           if (Globals.debug_mode > 0)
             Globals.debug_string("Timeout get ints");
-          int timer4Retry = this.timer4_retry;
-          this.timer4_retry = checked (timer4Retry + 1);
-          if (timer4Retry > 3)
+          if (this.timer4_retry++ > 3)
             this.time4_mode = Form_main.timer4_modes.timer4_end;
           else
           {
@@ -354,9 +344,7 @@ namespace WindowsFormsApplication1
             {
               ++this.progressBar1.Value;
               this.add_text_tolog_text_box("Timeout");
-              int value1 = this.timer4_retry;
-              this.timer4_retry = checked (value1 + 1);
-              if (value1 > 3)
+              if (this.timer4_retry++ > 3)
                 this.time4_mode = Form_main.timer4_modes.timer4_end;
               else
               {
@@ -493,9 +481,7 @@ namespace WindowsFormsApplication1
           this.add_text_tolog_text_box("Retry case 5");
           // The counter is reset only after a trace arrives, so the fifth consecutive timeout ends
           // the run.
-          int value2 = this.timer4_retry;
-          this.timer4_retry = checked (value2 + 1);
-          if (value2 > 3)
+          if (this.timer4_retry++ > 3)
             this.time4_mode = Form_main.timer4_modes.timer4_end;
           else
           {
@@ -640,9 +626,7 @@ namespace WindowsFormsApplication1
           this.add_text_tolog_text_box("Timeout");
           // timer4_retry is reset only in the init state, so timeouts are counted over the whole
           // block; the fifth anywhere in it ends the run.
-          int timer4Retry = this.timer4_retry;
-          this.timer4_retry = checked (timer4Retry + 1);
-          if (timer4Retry > 3)
+          if (this.timer4_retry++ > 3)
             this.time4_mode = Form_main.timer4_modes.timer4_end;
           else
           {
@@ -692,9 +676,7 @@ namespace WindowsFormsApplication1
           if (!this.decode_hart_commnds.rx_timeout)
             break;
           this.add_text_tolog_text_box("Timeout");
-          int timer4Retry = this.timer4_retry;
-          this.timer4_retry = checked (timer4Retry + 1);
-          if (timer4Retry > 3)
+          if (this.timer4_retry++ > 3)
             this.time4_mode = Form_main.timer4_modes.timer4_end;
           else
           {
@@ -745,9 +727,7 @@ namespace WindowsFormsApplication1
           if (!this.decode_hart_commnds.rx_timeout)
             break;
           this.add_text_tolog_text_box("Timeout");
-          int timer4Retry = this.timer4_retry;
-          this.timer4_retry = checked (timer4Retry + 1);
-          if (timer4Retry > 3)
+          if (this.timer4_retry++ > 3)
             this.time4_mode = Form_main.timer4_modes.timer4_end;
           else
           {
@@ -771,9 +751,7 @@ namespace WindowsFormsApplication1
         if (this.decode_hart_commnds.rx_timeout)
         {
           this.add_text_tolog_text_box("Timeout");
-          int timer4Retry = this.timer4_retry;
-          this.timer4_retry = checked (timer4Retry + 1);
-          if (timer4Retry > 3)
+          if (this.timer4_retry++ > 3)
             this.time4_mode = Form_main.timer4_modes.timer4_end;
           else
           {
@@ -838,9 +816,7 @@ namespace WindowsFormsApplication1
           break;
         // A timeout resends the same request from this state. timer4_retry is not reset for the
         // DATEM fetch, so timeouts of both flash fetches count towards the same limit.
-        int flash_retry = this.timer4_retry;
-        this.timer4_retry = checked (flash_retry + 1);
-        if (flash_retry > 3)
+        if (this.timer4_retry++ > 3)
           this.time4_mode = Form_main.timer4_modes.timer4_end;
         else
         {
@@ -881,9 +857,7 @@ namespace WindowsFormsApplication1
         }
         if (!this.decode_hart_commnds.rx_timeout)
           break;
-        int datem_retry = this.timer4_retry;
-        this.timer4_retry = checked (datem_retry + 1);
-        if (datem_retry > 3)
+        if (this.timer4_retry++ > 3)
           this.time4_mode = Form_main.timer4_modes.timer4_end;
         else
         {
@@ -986,8 +960,8 @@ namespace WindowsFormsApplication1
                   int index4 = no_of_vars;
                   while (index4 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- P{1:000} : {2}\r\n", (object) index4, (object) Globals.A_parameter_info[index4, 0], (object) Globals.A_parameter_info[index4, 6]);
-                    checked { ++index4; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- P{1:000} : {2}\r\n", index4, Globals.A_parameter_info[index4, 0], Globals.A_parameter_info[index4, 6]);
+                    ++index4;
                   }
                   break;
                 case "101":
@@ -995,8 +969,8 @@ namespace WindowsFormsApplication1
                   int index5 = no_of_vars;
                   while (index5 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- P{1}\r\n", (object) index5, (object) Globals.A_parameter_info[index5, 0]);
-                    checked { ++index5; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- P{1}\r\n", index5, Globals.A_parameter_info[index5, 0]);
+                    ++index5;
                   }
                   break;
                 case "102":
@@ -1004,8 +978,8 @@ namespace WindowsFormsApplication1
                   int index6 = no_of_vars;
                   while (index6 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:00}-- {1}\r\n", (object) index6, (object) Globals.A_parameter_info[index6, 2]);
-                    checked { ++index6; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:00}-- {1}\r\n", index6, Globals.A_parameter_info[index6, 2]);
+                    ++index6;
                   }
                   break;
                 case "103":
@@ -1013,8 +987,8 @@ namespace WindowsFormsApplication1
                   int index7 = no_of_vars;
                   while (index7 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- {1}\r\n", (object) index7, (object) Globals.A_parameter_info[index7, 3]);
-                    checked { ++index7; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index7, Globals.A_parameter_info[index7, 3]);
+                    ++index7;
                   }
                   break;
                 case "104":
@@ -1022,8 +996,8 @@ namespace WindowsFormsApplication1
                   int index8 = no_of_vars;
                   while (index8 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- {1}\r\n", (object) index8, (object) Globals.A_parameter_info[index8, 4]);
-                    checked { ++index8; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index8, Globals.A_parameter_info[index8, 4]);
+                    ++index8;
                   }
                   break;
                 case "105":
@@ -1031,8 +1005,8 @@ namespace WindowsFormsApplication1
                   int index9 = no_of_vars;
                   while (index9 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- {1}\r\n", (object) index9, (object) Globals.A_parameter_info[index9, 5]);
-                    checked { ++index9; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index9, Globals.A_parameter_info[index9, 5]);
+                    ++index9;
                   }
                   break;
                 case "106":
@@ -1041,8 +1015,8 @@ namespace WindowsFormsApplication1
                   while (index10 < num11)
                   {
                     // Channel 6 lists column 7 of A_parameter_info, not column 6.
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- {1}\r\n", (object) index10, (object) Globals.A_parameter_info[index10, 7]);
-                    checked { ++index10; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index10, Globals.A_parameter_info[index10, 7]);
+                    ++index10;
                   }
                   break;
                 case "107":
@@ -1050,8 +1024,8 @@ namespace WindowsFormsApplication1
                   int index11 = no_of_vars;
                   while (index11 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- {1}\r\n", (object) index11, (object) Globals.runtime_int_array[index11]);
-                    checked { ++index11; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index11, Globals.runtime_int_array[index11]);
+                    ++index11;
                   }
                   break;
                 case "108":
@@ -1059,8 +1033,8 @@ namespace WindowsFormsApplication1
                   int index12 = no_of_vars;
                   while (index12 < num11)
                   {
-                    this.richTextBox1.Text += string.Format((IFormatProvider) Globals.g_culture, "{0:000}-- {1}\r\n", (object) index12, (object) Globals.runtime_float_array[index12]);
-                    checked { ++index12; }
+                    this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index12, Globals.runtime_float_array[index12]);
+                    ++index12;
                   }
                   break;
                 case "24":
@@ -1181,7 +1155,7 @@ namespace WindowsFormsApplication1
                         while (copy_length < checked((int)packet_size + 7))
                         {
                           this.packet_crc = checked((byte)((uint)this.packet_crc ^ (uint)this.command_data[copy_length]));
-                          checked { ++copy_length; }
+                          ++copy_length;
                         }
                         this.command_data[checked((int)packet_size + 7)] = this.packet_crc;
                         this.num_written = checked(this.num_written + (int)packet_size);
@@ -1227,7 +1201,7 @@ namespace WindowsFormsApplication1
                         while (copy_length < this.bt_fw_array.Length)
                         {
                           this.hexdata_crc = checked((char)((int)this.hexdata_crc ^ (int)this.bt_fw_array[copy_length]));
-                          checked { ++copy_length; }
+                          ++copy_length;
                         }
                         this.textBox269.Text = string.Format((IFormatProvider)Globals.g_culture, Globals.message_box_messages[6, 1]);
                         this.command_data[0] = (byte)low_channel;
@@ -1286,7 +1260,7 @@ namespace WindowsFormsApplication1
               while (index3 < num11)
               {
                 update_TextBoxes.populate_runtime_ints(index3);
-                checked { ++index3; }
+                ++index3;
               }
             }
             else if (Globals.s_cmd_123_channel == "18")
@@ -1346,7 +1320,7 @@ namespace WindowsFormsApplication1
             this.time4_mode = Form_main.timer4_modes.timer4_end;
             if (Globals.s_cmd_123_channel == "31")
             {
-              this.textBox269.Text = string.Format((IFormatProvider) Globals.g_culture, Globals.message_box_messages[8, 1]);
+              this.textBox269.Text = string.Format(Globals.g_culture, Globals.message_box_messages[8, 1]);
               this.comboBox9.SelectedIndex = -1;
               this.textBox266.Text = "";
             }
