@@ -50,9 +50,9 @@ namespace WindowsFormsApplication1
             {
               this.decode_hart_commnds.decode_hart_data(this.hart_command, this.hart_data, 0);
               this.textBox1.Text = Globals.Device_polling_address.ToString();
-              string str1 = string.Format(Globals.g_culture, "{0}  :{1}", Globals.Device_polling_address, Globals.Device_id_lng);
+              string device_entry = string.Format(Globals.g_culture, "{0}  :{1}", Globals.Device_polling_address, Globals.Device_id_lng);
               this.textBox106.Text = Globals.Device_id_lng.ToString();
-              this.devices_list_comboBox.Items.Add(str1);
+              this.devices_list_comboBox.Items.Add(device_entry);
               this.devices_list_comboBox.Text = string.Format(Globals.g_culture, Globals.message_box_messages[11, 1]);
               this.devices_list_comboBox.BackColor = Color.LightGreen;
               byte result;
@@ -184,20 +184,18 @@ namespace WindowsFormsApplication1
         case Form_main.timer4_modes.timer4_get_last_sixty_parameters_ok:
           if (Globals.Device_got_static_floats)
           {
-            int num6 = 0;
-            int result1 = 0;
-            // If item 132 is not numeric, result1 stays 0 and the tag becomes P066.
-            if (int.TryParse(Globals.A_parameter_info[132, 6], out result1))
-              num6 = result1;
-            if (num6 > 5)
+            int software_version;
+            // If item 132 is not numeric, TryParse gives 0 and the tag becomes P066.
+            int.TryParse(Globals.A_parameter_info[132, 6], out software_version);
+            if (software_version > 5)
               this.textBox208.Tag = "P070";
             else
               this.textBox208.Tag = "P066";
             this.progressBar1.Value = 80f;
             load_save_settings_and_parameters save_settingsAndParameters = new load_save_settings_and_parameters();
             // int.Parse throws if item 1 is not numeric.
-            int int32 = int.Parse(Globals.A_parameter_info[1, 6]);
-            save_settingsAndParameters.load_parameter_file("", int32, false);
+            int transducer_type = int.Parse(Globals.A_parameter_info[1, 6]);
+            save_settingsAndParameters.load_parameter_file("", transducer_type, false);
             this.create_ordered_parameter_list();
             this.populate_text_boxes(0, int.Parse(Globals.A_parameter_info[0, 6]));
             this.setup_range();
@@ -232,14 +230,14 @@ namespace WindowsFormsApplication1
           // runtime-int read.
           if ((int) Globals.logon_level == 4)
           {
-            float num8 = !this.checkBox_set_12mA.Checked ? 0.0f : 12f;
+            float loop_current = !this.checkBox_set_12mA.Checked ? 0.0f : 12f;
             // BitConverter gives the bytes in little-endian host order. They are copied in
             // reverse, so the most significant byte is sent first.
-            byte[] numArray1 = BitConverter.GetBytes(num8);
-            this.command_data[0] = numArray1[3];
-            this.command_data[1] = numArray1[2];
-            this.command_data[2] = numArray1[1];
-            this.command_data[3] = numArray1[0];
+            byte[] current_bytes = BitConverter.GetBytes(loop_current);
+            this.command_data[0] = current_bytes[3];
+            this.command_data[1] = current_bytes[2];
+            this.command_data[2] = current_bytes[1];
+            this.command_data[3] = current_bytes[0];
             this.progressBar1.Value = 0.0f;
             this.timer4_retry = 0;
             this.hart_command = (byte) 40;
@@ -414,22 +412,22 @@ namespace WindowsFormsApplication1
           this.progressBar1.Value = 100f;
           this.add_text_tolog_text_box("Got trace OK");
           this.update_richtextbox2(1);
-          float num6 = Globals.runtime_float_array[7];
+          float range = Globals.runtime_float_array[7];
           // The axis is rescaled only when not zoomed, so the user's zoom survives each new trace.
           if (!this.zoomed_in)
-            this.decode_hart_commnds.set_chart_maximum(this.chart1, num6);
+            this.decode_hart_commnds.set_chart_maximum(this.chart1, range);
           if (this.last_trace == (byte) 0)
-            this.decode_hart_commnds.update_echo_trace(this.chart1, this.decode_hart_commnds.trace_data, num6);
+            this.decode_hart_commnds.update_echo_trace(this.chart1, this.decode_hart_commnds.trace_data, range);
           else
-            this.decode_hart_commnds.update_datem_trace(this.chart1, this.decode_hart_commnds.datem_data, num6);
+            this.decode_hart_commnds.update_datem_trace(this.chart1, this.decode_hart_commnds.datem_data, range);
           // Gate edges are runtime ints 10 and 9 in thousandths of runtime float 7. For example,
           // 250 with a range of 6.0 gives 1.5.
-          float num8 = (float) Globals.runtime_int_array[10] / 1000f * num6;
-          float num9 = (float) Globals.runtime_int_array[9] / 1000f * num6;
+          float back_gate = (float) Globals.runtime_int_array[10] / 1000f * range;
+          float front_gate = (float) Globals.runtime_int_array[9] / 1000f * range;
           if (this.checkBox_ECHO_Show_gate.Checked)
-            this.decode_hart_commnds.set_gate(this.chart1, num9, num8, false);
+            this.decode_hart_commnds.set_gate(this.chart1, front_gate, back_gate, false);
           else
-            this.decode_hart_commnds.set_gate(this.chart1, num9, num8, true);
+            this.decode_hart_commnds.set_gate(this.chart1, front_gate, back_gate, true);
           float runtimeFloat = Globals.runtime_float_array[0];
           this.timer4_retry = 0;
           this.time4_mode = Form_main.timer4_modes.timer4_check_record_timer;
@@ -438,10 +436,10 @@ namespace WindowsFormsApplication1
           // latest breaching reading, not the extreme one.
           if (Globals.limits_log_enabled)
           {
-            float num13 = Globals.runtime_float_array[1];
-            if ((double) num13 > (double) Globals.max_limit)
+            float level = Globals.runtime_float_array[1];
+            if ((double) level > (double) Globals.max_limit)
             {
-              Globals.max_value = num13;
+              Globals.max_value = level;
               Globals.trace_no_high_trigger = this.trace_no;
               Globals.date_max_limit_triggered = DateTime.Now;
               if (Globals.stop_recording_enabled)
@@ -450,9 +448,9 @@ namespace WindowsFormsApplication1
                 this.time4_mode = Form_main.timer4_modes.timer4_end;
               }
             }
-            else if ((double) num13 < (double) Globals.min_limit)
+            else if ((double) level < (double) Globals.min_limit)
             {
-              Globals.min_value = num13;
+              Globals.min_value = level;
               Globals.trace_no_low_trigger = this.trace_no;
               Globals.date_min_limit_triggered = DateTime.Now;
               if (Globals.stop_recording_enabled)
@@ -526,8 +524,8 @@ namespace WindowsFormsApplication1
               if (this.progressBar1.ForeColor != Color.Red)
                 this.progressBar1.ForeColor = Color.Red;
               // This shows elapsed interval time. For example, 3 of 10 gives 30 %.
-              float num6 = (float) this.record_timer_count / (float) this.record_timer_set_val * 100f;
-              this.progressBar1.Value = checked ((int) num6);
+              float percent = (float) this.record_timer_count / (float) this.record_timer_set_val * 100f;
+              this.progressBar1.Value = checked ((int) percent);
               break;
             }
             this.record_timer_count = 0;
@@ -591,10 +589,10 @@ namespace WindowsFormsApplication1
         {
           // Each request adds 100 / (items / 2). For 24 items that is 8.33 per step, truncated
           // when stored, so the bar ends at 96, not 100.
-          float num6 = 100f / ((float)this.block_write_no_items / 2);
-          float num7 = num6 + this.progressBar1.Value;
-          if ((double) num7 <= 100.0)
-            this.progressBar1.Value = checked((int)num7);
+          float step = 100f / ((float)this.block_write_no_items / 2);
+          float progress = step + this.progressBar1.Value;
+          if ((double) progress <= 100.0)
+            this.progressBar1.Value = checked((int)progress);
           this.block_write_index = checked((byte)((int)this.block_write_index + 2));
           // The points block continues with the DATEM default. The other block ends with one write
           // of 3 items from 113, routed through the single-parameter path, which ends the run
@@ -792,14 +790,14 @@ namespace WindowsFormsApplication1
           // If the stored echo trace is not flagged valid, the DATEM fetch is skipped.
           if (this.decode_hart_commnds.LOE_trace_ok)
           {
-            float num6 = Globals.runtime_float_array[7];
-            this.decode_hart_commnds.update_echo_trace(this.chart1, this.decode_hart_commnds.trace_data, num6);
-            float num8 = (float) Globals.runtime_int_array[10] / 1000f * num6;
-            float num9 = (float) Globals.runtime_int_array[9] / 1000f * num6;
+            float range = Globals.runtime_float_array[7];
+            this.decode_hart_commnds.update_echo_trace(this.chart1, this.decode_hart_commnds.trace_data, range);
+            float back_gate = (float) Globals.runtime_int_array[10] / 1000f * range;
+            float front_gate = (float) Globals.runtime_int_array[9] / 1000f * range;
             if (this.checkBox_ECHO_Show_gate.Checked)
-              this.decode_hart_commnds.set_gate(this.chart1, num9, num8, false);
+              this.decode_hart_commnds.set_gate(this.chart1, front_gate, back_gate, false);
             else
-              this.decode_hart_commnds.set_gate(this.chart1, num9, num8, true);
+              this.decode_hart_commnds.set_gate(this.chart1, front_gate, back_gate, true);
             float runtimeFloat = Globals.runtime_float_array[0];
             if (this.checkBox_ECHO_show_distance.Checked)
               this.decode_hart_commnds.set_distance(this.chart1, runtimeFloat, false);
@@ -947,7 +945,7 @@ namespace WindowsFormsApplication1
             // The range runs from the requested start up to, but not including, start + count.
             // Start 60 with count 60 covers items 60 to 119.
             int no_of_vars = int.Parse(this.command_data[2].ToString());
-            int num11 = checked(int.Parse(this.command_data[3].ToString()) + no_of_vars);
+            int end_index = checked(int.Parse(this.command_data[3].ToString()) + no_of_vars);
             // The listing is built only while the Debug or INFO tab is selected; channels 30, 31
             // and 40 always pass, because their handling lives in this switch.
             if (this.Main_tab_control.SelectedTab == this.tabDebug | this.Main_tab_control.SelectedTab == this.tabINFO || (Globals.s_cmd_123_channel == "30" | Globals.s_cmd_123_channel == "31" || Globals.s_cmd_123_channel == "40"))
@@ -958,7 +956,7 @@ namespace WindowsFormsApplication1
                 case "100":
                 case "0":
                   int index4 = no_of_vars;
-                  while (index4 < num11)
+                  while (index4 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- P{1:000} : {2}\r\n", index4, Globals.A_parameter_info[index4, 0], Globals.A_parameter_info[index4, 6]);
                     ++index4;
@@ -967,7 +965,7 @@ namespace WindowsFormsApplication1
                 case "101":
                 case "1":
                   int index5 = no_of_vars;
-                  while (index5 < num11)
+                  while (index5 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- P{1}\r\n", index5, Globals.A_parameter_info[index5, 0]);
                     ++index5;
@@ -976,7 +974,7 @@ namespace WindowsFormsApplication1
                 case "102":
                 case "2":
                   int index6 = no_of_vars;
-                  while (index6 < num11)
+                  while (index6 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:00}-- {1}\r\n", index6, Globals.A_parameter_info[index6, 2]);
                     ++index6;
@@ -985,7 +983,7 @@ namespace WindowsFormsApplication1
                 case "103":
                 case "3":
                   int index7 = no_of_vars;
-                  while (index7 < num11)
+                  while (index7 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index7, Globals.A_parameter_info[index7, 3]);
                     ++index7;
@@ -994,7 +992,7 @@ namespace WindowsFormsApplication1
                 case "104":
                 case "4":
                   int index8 = no_of_vars;
-                  while (index8 < num11)
+                  while (index8 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index8, Globals.A_parameter_info[index8, 4]);
                     ++index8;
@@ -1003,7 +1001,7 @@ namespace WindowsFormsApplication1
                 case "105":
                 case "5":
                   int index9 = no_of_vars;
-                  while (index9 < num11)
+                  while (index9 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index9, Globals.A_parameter_info[index9, 5]);
                     ++index9;
@@ -1012,7 +1010,7 @@ namespace WindowsFormsApplication1
                 case "106":
                 case "6":
                   int index10 = no_of_vars;
-                  while (index10 < num11)
+                  while (index10 < end_index)
                   {
                     // Channel 6 lists column 7 of A_parameter_info, not column 6.
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index10, Globals.A_parameter_info[index10, 7]);
@@ -1022,7 +1020,7 @@ namespace WindowsFormsApplication1
                 case "107":
                 case "7":
                   int index11 = no_of_vars;
-                  while (index11 < num11)
+                  while (index11 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index11, Globals.runtime_int_array[index11]);
                     ++index11;
@@ -1031,7 +1029,7 @@ namespace WindowsFormsApplication1
                 case "108":
                 case "8":
                   int index12 = no_of_vars;
-                  while (index12 < num11)
+                  while (index12 < end_index)
                   {
                     this.richTextBox1.Text += string.Format(Globals.g_culture, "{0:000}-- {1}\r\n", index12, Globals.runtime_float_array[index12]);
                     ++index12;
@@ -1040,12 +1038,12 @@ namespace WindowsFormsApplication1
                 case "24":
                   if (!this.zoomed_in)
                     this.decode_hart_commnds.set_chart_maximum(this.chart1, Globals.runtime_float_array[7]);
-                  float num20 = (float) Globals.runtime_int_array[10] / 1000f * Globals.runtime_float_array[7];
-                  float num21 = (float) Globals.runtime_int_array[9] / 1000f * Globals.runtime_float_array[7];
+                  float back_gate = (float) Globals.runtime_int_array[10] / 1000f * Globals.runtime_float_array[7];
+                  float front_gate = (float) Globals.runtime_int_array[9] / 1000f * Globals.runtime_float_array[7];
                   if (this.checkBox_ECHO_Show_gate.Checked)
-                    this.decode_hart_commnds.set_gate(this.chart1, num21, num20, false);
+                    this.decode_hart_commnds.set_gate(this.chart1, front_gate, back_gate, false);
                   else
-                    this.decode_hart_commnds.set_gate(this.chart1, num21, num20, true);
+                    this.decode_hart_commnds.set_gate(this.chart1, front_gate, back_gate, true);
                   float runtimeFloat1 = Globals.runtime_float_array[0];
                   if (this.checkBox_ECHO_show_distance.Checked)
                   {
@@ -1057,9 +1055,9 @@ namespace WindowsFormsApplication1
                 case "25":
                   // [5] is the trace selector sent with the request: 0 for echo, anything else for
                   // DATEM.
-                  int num22 = (int)this.command_data[5];
+                  int trace_selector = (int)this.command_data[5];
                   float xValue = Globals.runtime_float_array[7];
-                  if (num22 == 0)
+                  if (trace_selector == 0)
                   {
                     this.decode_hart_commnds.update_echo_trace(this.chart1, this.decode_hart_commnds.trace_data, xValue);
                     break;
@@ -1252,12 +1250,12 @@ namespace WindowsFormsApplication1
             }
             if (Globals.s_cmd_123_channel == "6")
             {
-              this.populate_calibration_text_boxes(no_of_vars, num11);
+              this.populate_calibration_text_boxes(no_of_vars, end_index);
             }
             else if (Globals.s_cmd_123_channel == "7")
             {
               index3 = no_of_vars;
-              while (index3 < num11)
+              while (index3 < end_index)
               {
                 update_TextBoxes.populate_runtime_ints(index3);
                 ++index3;
@@ -1275,27 +1273,27 @@ namespace WindowsFormsApplication1
               }
               else
               {
-                // The test includes num11, which is one past the last item read. When item 132 is
+                // The test includes end_index, which is one past the last item read. When item 132 is
                 // covered, the tag, language, parameter file and tooltips are refreshed before the
                 // text boxes.
-                int index4 = 132;
-                if (no_of_vars <= index4 && index4 <= num11)
+                int version_item = 132;
+                if (no_of_vars <= version_item && version_item <= end_index)
                 {
-                  int int32 = int.Parse(Globals.A_parameter_info[index4, 6]);
-                  if (int32 > 5)
-                    this.textBox208.Tag = (object)"P070";
+                  int software_version = int.Parse(Globals.A_parameter_info[version_item, 6]);
+                  if (software_version > 5)
+                    this.textBox208.Tag = "P070";
                   else
-                    this.textBox208.Tag = (object)"P066";
+                    this.textBox208.Tag = "P066";
                   this.change_language(Globals.language);
                   load_save_settings_and_parameters save_settingsAndParameters = new load_save_settings_and_parameters();
-                  int saved_language = int.Parse(Globals.A_parameter_info[1, 6]);
-                  save_settingsAndParameters.load_parameter_file("", saved_language, false);
+                  int transducer_type = int.Parse(Globals.A_parameter_info[1, 6]);
+                  save_settingsAndParameters.load_parameter_file("", transducer_type, false);
                   this.create_ordered_parameter_list();
                   this.toolTip1.RemoveAll();
                   tooltips tooltips = new tooltips(Globals.language);
                   tooltips.update_tool_tips((Control) this, this.toolTip1);
                 }
-                this.populate_text_boxes(no_of_vars, num11);
+                this.populate_text_boxes(no_of_vars, end_index);
                 this.populate_table_two();
               }
             }
