@@ -2210,18 +2210,18 @@ namespace WindowsFormsApplication1
             int[] int_data = new int[5];
 
             //get masks and gain
-            int index1 = 0;
-            int index2 = 0;
-            int index3 = start;
+            int float_index = 0;
+            int int_index = 0;
+            int data_index = start;
 
             bool LOE_flag = false;
 
             for (int i = 0; i < 8; i++)
             {
-                byte_data[3] = hart_data[index3++];
-                byte_data[2] = hart_data[index3++];
-                byte_data[1] = hart_data[index3++];
-                byte_data[0] = hart_data[index3++];
+                byte_data[3] = hart_data[data_index++];
+                byte_data[2] = hart_data[data_index++];
+                byte_data[1] = hart_data[data_index++];
+                byte_data[0] = hart_data[data_index++];
                 float f_value = BitConverter.ToSingle(byte_data, 0);
 
                 if (float.IsNaN(f_value))
@@ -2230,7 +2230,7 @@ namespace WindowsFormsApplication1
                     f_value = 0;
                 }
 
-                float_data[index1++] = f_value;
+                float_data[float_index++] = f_value;
             }
 
             if (!LOE_flag)
@@ -2249,7 +2249,7 @@ namespace WindowsFormsApplication1
                 //get ints
                 for (int i = 0; i < 5; i++)
                 {
-                    int_data[index2++] = (hart_data[index3++] * 256) + hart_data[index3++];
+                    int_data[int_index++] = (hart_data[data_index++] * 256) + hart_data[data_index++];
                 }
                 Globals.runtime_int_array[9] = int_data[0];
                 Globals.runtime_int_array[10] = int_data[1];
@@ -2262,14 +2262,14 @@ namespace WindowsFormsApplication1
                 {
                     for (int i = 0; i < 200; i++)
                     {
-                        datem_data[i] = hart_data[index3++];
+                        datem_data[i] = hart_data[data_index++];
                     }
                 }
                 else
                 {
                     for (int i = 0; i < 200; i++)
                     {
-                        trace_data[i] = hart_data[index3++];
+                        trace_data[i] = hart_data[data_index++];
                     }
                 }
             }

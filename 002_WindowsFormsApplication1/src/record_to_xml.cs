@@ -532,15 +532,15 @@ namespace WindowsFormsApplication1
                     row["Strength"] = Globals.runtime_int_array[16];
                     row["Noise_floor"] = Globals.runtime_int_array[25];
                     row["Status"] = Globals.runtime_int_array[22];
-                    string str1 = "";
+                    string trace_text = "";
                     for (int i = 0; i <= 199; i++)
-                        str1 = str1 + trace_array[i].ToString() + ":";
-                    row["Trace_data"] = (object)str1;
+                        trace_text = trace_text + trace_array[i].ToString() + ":";
+                    row["Trace_data"] = trace_text;
                     //--------------
-                    string str2 = "";
+                    string datem_text = "";
                     for (int i = 0; i <= 199; i++)
-                        str2 = str2 + datem_array[i].ToString() + ":";
-                    row["Datem_data"] = (object)str2;
+                        datem_text = datem_text + datem_array[i].ToString() + ":";
+                    row["Datem_data"] = datem_text;
                  
                 }
             }
@@ -563,15 +563,15 @@ namespace WindowsFormsApplication1
                 trace_row["Noise_floor"] = Globals.runtime_int_array[25];
                 trace_row["Status"] = Globals.runtime_int_array[22];
                 //--------------
-                string str1 = "";
+                string trace_text = "";
                 for (int i = 0; i <= 199; i++)
-                    str1 = str1 + trace_array[i].ToString() + ":";
-                trace_row["Trace_data"] = (object)str1;
+                    trace_text = trace_text + trace_array[i].ToString() + ":";
+                trace_row["Trace_data"] = trace_text;
                 //--------------
-                string str2 = "";
+                string datem_text = "";
                 for (int i = 0; i <= 199; i++)
-                    str2 = str2 + datem_array[i].ToString() + ":";
-                trace_row["Datem_data"] = (object)str2;
+                    datem_text = datem_text + datem_array[i].ToString() + ":";
+                trace_row["Datem_data"] = datem_text;
                 // When Trace_no is already in the file the unique constraint throws, and the file
                 // is not rewritten.
                 local_ds.Tables["Trace"].Rows.Add(trace_row);
